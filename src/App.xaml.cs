@@ -1,0 +1,11 @@
+namespace Bug
+{
+	using System.Windows;
+
+	/// <summary>
+	/// Interaction logic for App.xaml
+	/// </summary>
+	public partial class App : System.Windows.Application
+	{
+	}
+}
