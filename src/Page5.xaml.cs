@@ -10,11 +10,5 @@ namespace Bug
     {
         private int answerFlag = 1000; // set Default to Wrong.  Change to correct when reach end point
         private bool soundFlag = false;  //  Stop Song initialy
-
-        public Page5()
-        {
-            // Loads the XAML layout; named elements stay null until this runs.
-            InitializeComponent();
-        }
     }
 }
