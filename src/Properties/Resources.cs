@@ -7,13 +7,11 @@ namespace Bug.Properties
     /// </summary>
     internal class Resources
     {
-        // 正解の音
         internal static Stream PINPON
         {
             get { return typeof(Resources).Assembly.GetManifestResourceStream("Bug.Properties.PINPON.wav"); }
         }
 
-        // 間違いの音
         internal static Stream BUZZER
         {
             get { return typeof(Resources).Assembly.GetManifestResourceStream("Bug.Properties.BUZZER.wav"); }
