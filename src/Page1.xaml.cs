@@ -55,8 +55,11 @@ namespace Bug
             // サウンドのインターバルの設定
             soundTimer.Interval = TimeSpan.FromMilliseconds(100);
             soundTimer.Tick += SoundEvent;
-            // This runs for the page's lifetime and polls the flag.
+            // This runs while the page is shown and polls the flag. Stopped when the page is left,
+            // it no longer keeps the page alive.
             soundTimer.Start();
+            Unloaded += (sender, e) => soundTimer.Stop();
+            Loaded += (sender, e) => soundTimer.Start();
         }
 
         /// <summary>
@@ -99,7 +102,12 @@ namespace Bug
             double width = ActualWidth / 2 - 10;
             double height = ActualHeight - 50;
 
-            // Width and Height reject negative values, and a short page would make this negative.
+            // Width and Height reject negative values, and a narrow or short page would make these
+            // negative.
+            if (width < 0)
+            {
+                width = 0;
+            }
             if (height < 0)
             {
                 height = 0;
@@ -115,7 +123,7 @@ namespace Bug
             Snail2Viewport3D.Width = width;
             Snail2Viewport3D.Height = height;
 
-            Snail_Slider.Width = ActualWidth - 40;
+            Snail_Slider.Width = Math.Max(0, ActualWidth - 40);
 
             SnailViewbox.UpdateLayout();
             Snail2Viewbox.UpdateLayout();

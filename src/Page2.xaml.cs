@@ -63,6 +63,9 @@ namespace Bug
             soundTimer.Interval = TimeSpan.FromMilliseconds(100);
             soundTimer.Tick += new EventHandler(SoundEvent);
             soundTimer.Start();
+            // ページを離れたら止める（止めないとページが解放されない）、戻ったら再開する
+            this.Unloaded += (sender, e) => soundTimer.Stop();
+            this.Loaded += (sender, e) => soundTimer.Start();
 
         }
 
@@ -102,9 +105,13 @@ namespace Bug
         {
             // 2種の表示エリア
             double width = ((this.ActualWidth / 2.0) - 10);
-            // 50 is left for the slider below. Height is clamped because a negative size throws.
-            // An 800 by 600 page gives two 390 by 550 views and a 760 wide slider.
+            // 50 is left for the slider below. Width and height are clamped because a negative size
+            // throws. An 800 by 600 page gives two 390 by 550 views and a 760 wide slider.
             double height = (this.ActualHeight - 50);
+            if (width < 0)
+            {
+                width = 0;
+            }
             if (height < 0)
             {
                 height = 0;
@@ -120,7 +127,7 @@ namespace Bug
             Beetle2Viewport3D.Width = width;
             Beetle2Viewport3D.Height = height;
 
-            Beetle_Slider.Width = (this.ActualWidth - 40);
+            Beetle_Slider.Width = Math.Max(0, this.ActualWidth - 40);
 
             BeetleViewbox.UpdateLayout();
             Beetle2Viewbox.UpdateLayout();

@@ -51,6 +51,9 @@ namespace Bug
 
             // タイマーのスタート
             soundTimer.Start();
+            // ページを離れたら止め、戻ったら再開する
+            this.Unloaded += (sender, e) => soundTimer.Stop();
+            this.Loaded += (sender, e) => soundTimer.Start();
 
         }
 
@@ -97,8 +100,12 @@ namespace Bug
             // Each view gets half the width less a 10 margin. The lower 50 is left for the slider.
             double width = this.ActualWidth / 2 - 10;
             double height = this.ActualHeight - 50;
-            // Negative Width or Height throws, so the height is clamped when the page is shorter
-            // than 50.
+            // Negative Width or Height throws, so both are clamped when the page is narrower than
+            // 20 or shorter than 50.
+            if (width < 0)
+            {
+                width = 0;
+            }
             if (height < 0)
             {
                 height = 0;
@@ -113,7 +120,7 @@ namespace Bug
             Ladybug2Viewport3D.Width = width;
             Ladybug2Viewport3D.Height = height;
 
-            Ladybug_Slider.Width = this.ActualWidth - 40;
+            Ladybug_Slider.Width = Math.Max(0, this.ActualWidth - 40);
 
             LadybugViewbox.UpdateLayout();
             Ladybug2Viewbox.UpdateLayout();

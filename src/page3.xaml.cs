@@ -49,6 +49,9 @@ namespace Bug
             soundTimer.Interval = TimeSpan.FromMilliseconds(100);
             soundTimer.Tick += SoundEvent;
             soundTimer.Start();
+            // Stopped while the page is away, so that a left page is released.
+            Unloaded += (sender, e) => soundTimer.Stop();
+            Loaded += (sender, e) => soundTimer.Start();
         }
 
         private void SoundEvent(object sender, EventArgs e)
@@ -76,10 +79,11 @@ namespace Bug
 
         private void Page3_SizeChanged(object sender, EventArgs e)
         {
-            // Each view gets half the page width less 10. The height leaves 50 for the slider and
-            // is kept at 0 or more.
+            // Each view gets half the page width less 10. The height leaves 50 for the slider.
+            // Both are kept at 0 or more.
             double w = this.ActualWidth / 2 - 10;
             double h = this.ActualHeight - 50;
+            if (w < 0) { w = 0; }
             if (h < 0) { h = 0; }
 
             ButterflyViewbox.Width = w;
@@ -92,7 +96,7 @@ namespace Bug
             Butterfly2Viewport3D.Width = w;
             Butterfly2Viewport3D.Height = h;
 
-            Butterfly_Slider.Width = this.ActualWidth - 40;
+            Butterfly_Slider.Width = Math.Max(0, this.ActualWidth - 40);
 
             ButterflyViewbox.UpdateLayout();
             Butterfly2Viewbox.UpdateLayout();

@@ -51,10 +51,13 @@ namespace Bug
             intervalTimer.IsEnabled = false;
 
             // Both timers tick on the UI thread every 100 ms. This one polls soundFlag to decide
-            // whether a click earns the buzzer.
+            // whether a click earns the buzzer, while the page is shown: leaving the page stops it,
+            // so that the page can be released, and coming back starts it again.
             soundTimer.Interval = TimeSpan.FromMilliseconds(100);
             soundTimer.Tick += new EventHandler(SoundEvent);
             soundTimer.Start();
+            this.Unloaded += (sender, e) => soundTimer.Stop();
+            this.Loaded += (sender, e) => soundTimer.Start();
         }
 
         /// <summary>
@@ -94,10 +97,11 @@ namespace Bug
         /// </summary>
         void Page5_SizeChanged(object sender, SizeChangedEventArgs e)
         {
-            // Each view takes half the page less 10 px. The height keeps 50 px back and is held at
-            // 0 or more.
+            // Each view takes half the page less 10 px. The height keeps 50 px back. Both are held
+            // at 0 or more.
             Double lwidth = this.ActualWidth / 2 - 10;
             Double lheight = this.ActualHeight - 50;
+            if (lwidth < 0) { lwidth = 0; }
             if (lheight < 0) { lheight = 0; }
 
             GrasshopperViewbox.Width = lwidth;
@@ -110,7 +114,7 @@ namespace Bug
             Grasshopper2Viewport3D.Width = lwidth;
             Grasshopper2Viewport3D.Height = lheight;
 
-            Grasshopper_Slider.Width = this.ActualWidth - 40;
+            Grasshopper_Slider.Width = Math.Max(0, this.ActualWidth - 40);
 
 
             GrasshopperViewbox.UpdateLayout();
