@@ -138,7 +138,7 @@ namespace Bug
             // snail hit clears this flag first. A click on empty space therefore always buzzes.
             soundFlag = true;
             // 当たり判定
-            VisualTreeHelper.HitTest((Visual)SnailViewport3D, null,
+            VisualTreeHelper.HitTest(SnailViewport3D, null,
                 new HitTestResultCallback(ResultsOfHit),
                 new PointHitTestParameters(location));
         }
@@ -188,7 +188,7 @@ namespace Bug
             Point location = e.GetPosition(Snail2Viewport3D);
             soundFlag = true;
             // 当たり判定
-            VisualTreeHelper.HitTest((Visual)Snail2Viewport3D, null,
+            VisualTreeHelper.HitTest(Snail2Viewport3D, null,
                 new HitTestResultCallback(ResultsOfHit2),
                 new PointHitTestParameters(location));
         }
@@ -260,7 +260,7 @@ namespace Bug
                 deg += 360;
             }
             float rad = toRadian(deg);
-            Point3D lookFrom = new Point3D(Math.Sin(rad) * 180, 40, Math.Cos(rad) * 180);;
+            Point3D lookFrom = new Point3D(Math.Sin(rad) * 180, 40, Math.Cos(rad) * 180);
 
             // SnailViewport3D
             Snail_Camera.Position = lookFrom;

@@ -130,7 +130,7 @@ namespace Bug
         private void MouseLButtonDown(object sender, MouseButtonEventArgs e)
         {
             // Retrieve the coordinate of the mouse position.
-            Point pt = e.GetPosition((UIElement)this.LadybugViewport3D);
+            Point pt = e.GetPosition(this.LadybugViewport3D);
 
             soundFlag = true;
 
@@ -177,7 +177,7 @@ namespace Bug
         private void MouseLButtonDown2(object sender, MouseButtonEventArgs e)
         {
             // Retrieve the coordinate of the mouse position.
-            Point pt = e.GetPosition((UIElement)this.Ladybug2Viewport3D);
+            Point pt = e.GetPosition(this.Ladybug2Viewport3D);
 
             soundFlag = true;
 
@@ -246,13 +246,13 @@ namespace Bug
             var angle = toRadian(slider);
             // The camera orbits at radius 40 and height 52 and looks toward the vertical axis,
             // tilted slightly down.
-            Point3D p = new Point3D(Math.Sin(angle) * 40, 52, Math.Cos(angle) * 40); ;
+            Point3D p = new Point3D(Math.Sin(angle) * 40, 52, Math.Cos(angle) * 40);
             Ladybug_Camera.Position = p;
 
             Ladybug_Camera.LookDirection = new Vector3D(-p.X, -10, -p.Z);
             // The light leads the camera by 45 degrees, so the bug is lit from the side.
             angle = toRadian(slider + 45);
-            p = new Point3D(Math.Sin(angle) * 40, 52, Math.Cos(angle) * 40); ;
+            p = new Point3D(Math.Sin(angle) * 40, 52, Math.Cos(angle) * 40);
             Light_Ladybug.Direction = new Vector3D(-p.X, -10, -p.Z);
 
             slider = this.Ladybug_Slider.Value + 180;
@@ -265,12 +265,12 @@ namespace Bug
                 slider = slider - 360;
             }
             angle = toRadian(slider);
-            p = new Point3D(Math.Sin(angle) * 40, 52, Math.Cos(angle) * 40); ;
+            p = new Point3D(Math.Sin(angle) * 40, 52, Math.Cos(angle) * 40);
             Ladybug2_Camera.Position = p;
 
             Ladybug2_Camera.LookDirection = new Vector3D(-p.X, -10, -p.Z);
             angle = toRadian(slider + 45);
-            p = new Point3D(Math.Sin(angle) * 40, 52, Math.Cos(angle) * 40); ;
+            p = new Point3D(Math.Sin(angle) * 40, 52, Math.Cos(angle) * 40);
             Light_Ladybug2.Direction = new Vector3D(-p.X, -10, -p.Z);
         }
 

@@ -262,14 +262,14 @@ namespace Bug
                 // The camera circles the vertical axis at radius 0.3 and height 0.2 and looks back
                 // at the axis, tilted slightly down. Example: angle 90 gives position (0.3, 0.2,
                 // 0).
-                Point3D position = new Point3D(Math.Sin((double)rad) * 0.3, 0.2, Math.Cos((double)rad) * 0.3);
+                Point3D position = new Point3D(Math.Sin(rad) * 0.3, 0.2, Math.Cos(rad) * 0.3);
                 Grasshopper_Camera.Position = position;
                 Grasshopper_Camera.LookDirection = new Vector3D(-position.X, -0.05, -position.Z);
 
                 // The light comes from 45° further round than the camera, so it turns with the
                 // view.
                 rad = toRadian(angle + 45);
-                position = new Point3D(Math.Sin((double)rad) * 0.3, 0.1, Math.Cos((double)rad) * 0.3);
+                position = new Point3D(Math.Sin(rad) * 0.3, 0.1, Math.Cos(rad) * 0.3);
                 Light_Grasshopper.Direction = new Vector3D(-position.X, -0.05, -position.Z);
             }
             {
@@ -280,12 +280,12 @@ namespace Bug
                 if (angle >= 360) { angle -= 360; }
 
                 float rad = toRadian(angle);
-                Point3D position = new Point3D(Math.Sin((double)rad) * 0.3, 0.2, Math.Cos((double)rad) * 0.3);
+                Point3D position = new Point3D(Math.Sin(rad) * 0.3, 0.2, Math.Cos(rad) * 0.3);
                 Grasshopper2_Camera.Position = position;
                 Grasshopper2_Camera.LookDirection = new Vector3D(-position.X, -0.05, -position.Z);
 
                 rad = toRadian(angle + 45);
-                position = new Point3D(Math.Sin((double)rad) * 0.3, 0.05, Math.Cos((double)rad) * 0.3);
+                position = new Point3D(Math.Sin(rad) * 0.3, 0.05, Math.Cos(rad) * 0.3);
                 Light_Grasshopper2.Direction = new Vector3D(-position.X, -0.05, -position.Z);
             }
         }
