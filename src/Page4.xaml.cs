@@ -151,9 +151,8 @@ namespace Bug
             {
                 var hitgeo = hitModel as GeometryModel3D;
 
-                String name = String.Format("Object_Ladybug_Ladybug_8");
                 // The geometry is compared by reference with the shared resource instance.
-                if (hitgeo.Geometry == this.LadybugViewport3D.Resources[name])
+                if (hitgeo.Geometry == this.LadybugViewport3D.Resources["Object_Ladybug_Ladybug_8"])
                 {
                     soundFlag = false;
                     rightSound.Play();
@@ -199,8 +198,7 @@ namespace Bug
             {
                 var hitgeo = hitModel as GeometryModel3D;
 
-                String name = String.Format("Object_Ladybug2_Ladybug_8");
-                if (hitgeo.Geometry == this.Ladybug2Viewport3D.Resources[name])
+                if (hitgeo.Geometry == this.Ladybug2Viewport3D.Resources["Object_Ladybug2_Ladybug_8"])
                 {
                     soundFlag = false;
                     rightSound.Play();

@@ -293,8 +293,7 @@ namespace Bug
         private float toRadian(double angle)
         {
             // Degrees to radians with float precision, e.g. 90 gives about 1.5708.
-            float rad = (float)((float)angle / 360 * Math.PI * 2.0);
-            return rad;
+            return (float)((float)angle / 360 * Math.PI * 2.0);
         }
    }
 }
