@@ -139,12 +139,12 @@ namespace Bug
         void MouseLButtonDown(object sender, MouseButtonEventArgs e)
         {
             // マウスボタンのクリック座標を探して座標を取得する
-            Point mouseoPos = e.GetPosition(BeetleViewport3D);
+            Point mousePos = e.GetPosition(BeetleViewport3D);
 
             // Set before the synchronous hit test, so only a correct beetle clears it.
             soundFlag = true;
             VisualTreeHelper.HitTest(BeetleViewport3D, null, new HitTestResultCallback(
-                ResultsOfHit), new PointHitTestParameters(mouseoPos));
+                ResultsOfHit), new PointHitTestParameters(mousePos));
         }
 
 
@@ -205,12 +205,12 @@ namespace Bug
         void MouseLButtonDown2(object sender, MouseButtonEventArgs e)
         {
             // マウスボタンのクリック座標を探して座標を取得する
-            Point mouseoPos = e.GetPosition(Beetle2Viewport3D);
+            Point mousePos = e.GetPosition(Beetle2Viewport3D);
 
             soundFlag = true;
 
             VisualTreeHelper.HitTest(Beetle2Viewport3D, null, new HitTestResultCallback(
-                ResultsOfHit2), new PointHitTestParameters(mouseoPos));
+                ResultsOfHit2), new PointHitTestParameters(mousePos));
         }
 
         // 二種目の反応を管理
